@@ -5,7 +5,7 @@ public class MousePos : MonoBehaviour {
 	Vector3 CameraPosition;
 	public static bool iszoom =false;
 	public GameObject Zoom;
-	public bool zoomOut;
+	public bool zoomOut = true;
 	public float RightPositionIncriment;
 	public float LeftPositionIncriment;
 	public float UperPositionIncriment;
