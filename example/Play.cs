@@ -1,10 +1,9 @@
 using System;
-using System.Linq;
 using System.Reflection;
 using UnityEngine;
 /* The start: does the Unity player's part. It builds the scene, then runs the lines that README.md names. */
 public static class Play {
-	public static GameObject cam, zoom, player, canvas;
+	public static GameObject cam, zoom, player;
 
 	public static void Main () {
 		Build ();
@@ -31,7 +30,7 @@ public static class Play {
 		Target ("Hit", 5, 1);
 		GameObject prefab = new GameObject ("admobInt");
 		prefab.SetActive (false);
-		canvas = new GameObject ("Canvas");
+		GameObject canvas = new GameObject ("Canvas");
 		canvas.AddComponent<buttonFunctions> ().admobInt = prefab;
 		Send ("Start");
 	}
@@ -54,13 +53,12 @@ public static class Play {
 		else if (words[0] == "frame")
 			Send ("Update");
 		else
-			foreach (Component c in GameObject.All.SelectMany (g => g.components).ToArray ())
-				c.GetType ().GetMethod (line, BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly)?.Invoke (c, null);
+			Send (line);
 		return "camera " + cam.transform.position.ToString ("F2") + " fov " + cam.GetComponent<Camera> ().fieldOfView
 			+ (zoom.activeSelf ? " zoomed" : "") + ", player " + player.transform.position.ToString ("F5");
 	}
 
-	/* Calls a message such as Start or Update on every enabled behaviour of every active object. */
+	/* Calls a message such as Start, Update or a button's method on every enabled behaviour of every active object. */
 	static void Send (string message) {
 		foreach (GameObject g in GameObject.All.ToArray ())
 			foreach (Component c in g.components.ToArray ())
