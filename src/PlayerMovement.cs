@@ -17,9 +17,9 @@ public class PlayerMovement : MonoBehaviour {
 		
 		Vector3 movement = new Vector3(speed * 0.05f, 0.0f,24.2f);
 		
-		// Forward movement is 0.484 units per frame, unscaled by deltaTime; a full tilt of 1 adds
-		// 0.00005 sideways.
-		transform.Translate(movement * 0.02f);
+		// Forward movement is 24.2 units per second, scaled by deltaTime; a full tilt of 1 adds
+		// 0.0025 sideways a second.
+		transform.Translate(movement * Time.deltaTime);
 	
 	
 	}
