@@ -47,8 +47,7 @@ public class MousePos : MonoBehaviour {
 					// sets 60 again.
 					cam.fieldOfView = 40;
 		
-					Vector3 iiPos = hit.point ;
- 							cam.transform.position = iiPos;
+					cam.transform.position = hit.point;
 						
 				}
 		}
